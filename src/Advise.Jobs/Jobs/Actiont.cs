@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace Advise.Jobs {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CustomXsd", "99.99.99.99")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torbetor.tv/XMLSchema/Types/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.torbetor.tv/XMLSchema/Types/", IsNullable=false)]
+    public enum Action {
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        delete,
+        
+        /// <remarks/>
+        move,
+        
+        /// <remarks/>
+        copy,
+    }
+}

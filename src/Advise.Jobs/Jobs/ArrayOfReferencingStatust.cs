@@ -1,0 +1,25 @@
+namespace Advise.Jobs.Jobs {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CustomXsd", "99.99.99.99")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torbetor.tv/XMLSchema/AdvISE/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.torbetor.tv/XMLSchema/AdvISE/", IsNullable=true)]
+    public class ArrayOfReferencingStatus {
+        
+        private ReferencingStatus[] referencingStatusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ReferencingStatus", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public ReferencingStatus[] ReferencingStatus {
+            get {
+                return this.referencingStatusField;
+            }
+            set {
+                this.referencingStatusField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace Advise.Jobs {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CustomXsd", "99.99.99.99")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torbetor.tv/XMLSchema/Types/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.torbetor.tv/XMLSchema/Encoders/", IsNullable=false)]
+    public enum AudioEndianness {
+        
+        /// <remarks/>
+        little,
+        
+        /// <remarks/>
+        big,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace Advise.Jobs {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CustomXsd", "99.99.99.99")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torbetor.tv/XMLSchema/Entities/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.torbetor.tv/XMLSchema/Entities/", IsNullable=false)]
+    public enum EntityType {
+        
+        /// <remarks/>
+        Job,
+    }
+}

@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+
+namespace Advise.Jobs {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CustomXsd", "99.99.99.99")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torbetor.tv/TORBETOR_EDL", IncludeInSchema=false)]
+    public enum ItemsChoiceType {
+        array,
+        automatickeywords,
+        base64,
+        bins,
+        color,
+        date,
+        datetime,
+        dictionary,
+        @false,
+        fillandkey,
+        ganged,
+        integer,
+        ipaddress,
+        ipaddressport,
+        keywords,
+        profile,
+        real,
+        region,
+        stereomixmode,
+        @string,
+        time,
+        timecode,
+        @true,
+        userfields,
+        value,
+        videosystem
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+
+namespace Advise.Jobs
+{
+    public class MergeableAttribute : Attribute
+    {
+    }
+}
