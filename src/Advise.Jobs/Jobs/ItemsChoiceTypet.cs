@@ -4,7 +4,7 @@ namespace Advise.Jobs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("CustomXsd", "99.99.99.99")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.torbetor.tv/TORBETOR_EDL", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.evs.tv/EVS_EDL", IncludeInSchema=false)]
     public enum ItemsChoiceType {
         array,
         automatickeywords,

@@ -45,7 +45,7 @@ namespace Advise.Jobs {
                 {
                     typesMapping.Add(new TypeSerializerMapping() { Name = "array", Type = typeof(array), Serializer = new XmlSerializer(typeof(array), NS) });
                     typesMapping.Add(new TypeSerializerMapping() { Name = "automatickeywords", Type = typeof(AutomaticKeywordsType), Serializer = new XmlSerializer(typeof(AutomaticKeywordsType), NS) } );
-                    typesMapping.Add(new TypeSerializerMapping() { Name = "base64", Type = typeof(byte[]), Serializer = new XmlSerializer(typeof(byte[]), NS) } );
+                    typesMapping.Add(new TypeSerializerMapping() { Name = "base64", Type = typeof(byte[]), Serializer = new XmlSerializer(typeof(byte[]), new XmlRootAttribute("base64") { Namespace = NS }) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "bins", Type = typeof(BinsType), Serializer = new XmlSerializer(typeof(BinsType), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "dictionary", Type = typeof(dict), Serializer = new XmlSerializer(typeof(dict), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "false", Type = typeof(dictFalse), Serializer = new XmlSerializer(typeof(dictFalse), NS) } );
@@ -61,7 +61,7 @@ namespace Advise.Jobs {
                     typesMapping.Add(new TypeSerializerMapping() { Name = "region", Type = typeof(dictRegion), Serializer = new XmlSerializer(typeof(dictRegion), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "string", Type = typeof(string), Serializer = new XmlSerializer(typeof(string), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "userfields", Type = typeof(UserFieldsType), Serializer = new XmlSerializer(typeof(UserFieldsType), NS) } );
-                    typesMapping.Add(new TypeSerializerMapping() { Name = "value", Type = typeof(object), Serializer = new XmlSerializer(typeof(object), NS) } );
+                    typesMapping.Add(new TypeSerializerMapping() { Name = "value", Type = typeof(object), Serializer = new XmlSerializer(typeof(object), new XmlRootAttribute("value") { Namespace = NS }) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "videosystem", Type = typeof(VideoEncodingSystem), Serializer = new XmlSerializer(typeof(VideoEncodingSystem), NS) } );
                 }
             }
