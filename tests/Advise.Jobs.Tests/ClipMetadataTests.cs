@@ -25,7 +25,7 @@ namespace Advise.Jobs.Tests
 
             string xml = Xml.Write(clip);
 
-            XElement root = Xml.Parse(xml);
+            XElement root = XElement.Parse(xml);
             Assert.Equal("umid-7", root.Attribute("UmID").Value);
             XElement infos = root.Element(Metadatas + "XFile_Clip_Infos");
             Assert.Equal("3", infos.Element(Metadatas + "XT_TC_System").Value);
@@ -60,7 +60,7 @@ namespace Advise.Jobs.Tests
 
             Assert.Equal("final", readSession.Session_Name);
             Assert.Equal("90", readSession.Session_Time);
-            XElement fileRoot = Xml.Parse(fileXml);
+            XElement fileRoot = XElement.Parse(fileXml);
             Assert.Equal("104", fileRoot.Element(Metadatas + "XT_Video_Codec").Value);
             Assert.Equal("3", fileRoot.Element(Metadatas + "XT_Video_Std").Value);
             Assert.Equal(VideoCodec.Item104, readFile.XT_Video_Codec);

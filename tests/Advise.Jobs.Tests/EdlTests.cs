@@ -56,7 +56,7 @@ namespace Advise.Jobs.Tests
             string xml = Xml.Write(written);
             dict read = Xml.Read<dict>(xml);
 
-            XElement root = Xml.Parse(xml);
+            XElement root = XElement.Parse(xml);
             Assert.Equal(Edl + "dictionary", root.Name);
             Assert.Equal(written.key, root.Elements(Edl + "key").Select(k => k.Value));
             Assert.Equal(written.ItemsElementName.Select(n => n.ToString()), root.Elements().Where(e => e.Name.LocalName != "key").Select(e => e.Name.LocalName));
@@ -106,7 +106,7 @@ namespace Advise.Jobs.Tests
             string xml = Xml.Write(written);
             array read = Xml.Read<array>(xml);
 
-            XElement root = Xml.Parse(xml);
+            XElement root = XElement.Parse(xml);
             Assert.Equal(Edl + "array", root.Name);
             Assert.Equal(new[] { "integer", "real", "true", "base64", "timecode", "videosystem", "dictionary" }, root.Elements().Select(e => e.Name.LocalName));
             Assert.Equal(written.ItemsElementName, read.ItemsElementName);
@@ -154,7 +154,7 @@ namespace Advise.Jobs.Tests
             string xml = Xml.Write(written);
             track read = Xml.Read<track>(xml);
 
-            XElement info = Xml.Parse(xml).Element(Edl + "trackinfo");
+            XElement info = XElement.Parse(xml).Element(Edl + "trackinfo");
             Assert.Equal("true", info.Element(Edl + "selected").Value);
             Assert.Equal("false", info.Element(Edl + "voiceover").Value);
             Assert.Equal(new[] { "1", "2" }, info.Element(Edl + "audiooutput").Elements(Edl + "canal").Select(c => c.Value));

@@ -47,7 +47,7 @@ namespace Advise.Jobs.Tests
         {
             string xml = Xml.Write(NewReferenceJob());
 
-            XElement root = Xml.Parse(xml);
+            XElement root = XElement.Parse(xml);
             Assert.Equal(AdvIse + "ReferenceJob", root.Name);
             Assert.Equal(Entities + "SourceEDL", Xml.TypeOf(root.Element("Source")));
             XElement[] dests = root.Element("Dests").Elements("Dest").ToArray();
@@ -85,11 +85,13 @@ namespace Advise.Jobs.Tests
             foreach (Job job in jobs)
             {
                 string xml = Xml.Write(job);
+                Job read = Xml.Read<Job>(xml);
 
-                Assert.Equal(AdvIse + job.GetType().Name, Xml.TypeOf(Xml.Parse(xml)));
-                Assert.IsType(job.GetType(), Xml.Read<Job>(xml));
+                Assert.Equal(AdvIse + job.GetType().Name, Xml.TypeOf(XElement.Parse(xml)));
+                Assert.IsType(job.GetType(), read);
+                if (read is ReferenceJob referenceJob)
+                    Assert.Equal(4, referenceJob.Dests.Dest.Length);
             }
-            Assert.Equal(4, ((ReferenceJob)Xml.Read<Job>(Xml.Write<Job>(jobs[0]))).Dests.Dest.Length);
         }
 
         [Fact]
@@ -112,7 +114,7 @@ namespace Advise.Jobs.Tests
 
             string xml = Xml.Write(job);
 
-            XElement root = Xml.Parse(xml);
+            XElement root = XElement.Parse(xml);
             Assert.Equal(AdvIse + "CreateMetadataJob", root.Name);
             Assert.Equal(Entities + "SourceGraphicalSequence", Xml.TypeOf(root.Element("Media")));
             XElement output = root.Element("MetadataOutputFile");

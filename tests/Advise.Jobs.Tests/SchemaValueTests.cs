@@ -13,7 +13,7 @@ namespace Advise.Jobs.Tests
         {
             string xml = Xml.Write(value);
 
-            XElement element = Xml.Parse(xml);
+            XElement element = XElement.Parse(xml);
             Assert.Equal(root, element.Name);
             Assert.Equal(code, element.Value);
             Assert.Equal(value, Xml.Read<T>(xml));
@@ -50,7 +50,7 @@ namespace Advise.Jobs.Tests
             string xml = Xml.Write(images);
             Image[] read = Xml.Read<Image[]>(xml);
 
-            XElement[] written = Xml.Parse(xml).Elements().ToArray();
+            XElement[] written = XElement.Parse(xml).Elements().ToArray();
             Assert.Equal("frame", written[0].Attribute("kind").Value);
             Assert.Null(written[1].Attribute("kind"));
             Assert.Equal(Entities + "TC64ByName", Xml.TypeOf(written[1].Element("Location")));

@@ -19,7 +19,7 @@ namespace Advise.Jobs.Tests
             ArrayOfDestinationStatus readDestinations = Xml.Read<ArrayOfDestinationStatus>(Xml.Write(destinations));
             ArrayOfReferencingStatus readReferencings = Xml.Read<ArrayOfReferencingStatus>(Xml.Write(referencings));
 
-            XElement[] entries = Xml.Parse(jobsXml).Elements("JobStatus").ToArray();
+            XElement[] entries = XElement.Parse(jobsXml).Elements("JobStatus").ToArray();
             Assert.Equal("CancelStatus", entries[0].Element("Type").Value);
             Assert.Equal("Processing", entries[0].Element("State").Value);
             Assert.Equal("true", entries[1].Attribute(Xml.Xsi + "nil").Value);

@@ -21,11 +21,6 @@ namespace Advise.Jobs.Tests
 
         public static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
-        public static XElement Parse(string xml)
-        {
-            return XElement.Parse(xml);
-        }
-
         // The qualified name that an element's xsi:type attribute gives.
         public static XName TypeOf(XElement element)
         {
