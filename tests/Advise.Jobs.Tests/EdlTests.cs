@@ -99,8 +99,8 @@ namespace Advise.Jobs.Tests
         {
             var written = new array
             {
-                Items = new object[] { "7", 2.5, new dictTrue(), new byte[] { 9 }, "00:00:01:00", VideoEncodingSystem.pal, Dict(("inner", ItemsChoiceType1.color, (object)"#00FF00")) },
-                ItemsElementName = new[] { ItemsChoiceType.integer, ItemsChoiceType.real, ItemsChoiceType.@true, ItemsChoiceType.base64, ItemsChoiceType.timecode, ItemsChoiceType.videosystem, ItemsChoiceType.dictionary },
+                Items = new object[] { "7", 2.5, new dictTrue(), new byte[] { 9 }, "00:00:01:00", VideoEncodingSystem.pal, Dict(), Dict(("inner", ItemsChoiceType1.color, (object)"#00FF00")) },
+                ItemsElementName = new[] { ItemsChoiceType.integer, ItemsChoiceType.real, ItemsChoiceType.@true, ItemsChoiceType.base64, ItemsChoiceType.timecode, ItemsChoiceType.videosystem, ItemsChoiceType.dictionary, ItemsChoiceType.dictionary },
             };
 
             string xml = Xml.Write(written);
@@ -108,14 +108,15 @@ namespace Advise.Jobs.Tests
 
             XElement root = XElement.Parse(xml);
             Assert.Equal(Edl + "array", root.Name);
-            Assert.Equal(new[] { "integer", "real", "true", "base64", "timecode", "videosystem", "dictionary" }, root.Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(new[] { "integer", "real", "true", "base64", "timecode", "videosystem", "dictionary", "dictionary" }, root.Elements().Select(e => e.Name.LocalName));
             Assert.Equal(written.ItemsElementName, read.ItemsElementName);
             Assert.Equal(new object[] { "7", 2.5 }, read.Items[..2]);
             Assert.IsType<dictTrue>(read.Items[2]);
             Assert.Equal(new byte[] { 9 }, read.Items[3]);
             Assert.Equal("00:00:01:00", read.Items[4]);
             Assert.Equal(VideoEncodingSystem.pal, read.Items[5]);
-            Assert.Equal("#00FF00", ((dict)read.Items[6]).Items.Single());
+            Assert.Empty(((dict)read.Items[6]).Items);
+            Assert.Equal("#00FF00", ((dict)read.Items[7]).Items.Single());
         }
 
         [Fact]

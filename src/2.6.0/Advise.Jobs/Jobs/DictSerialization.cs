@@ -149,6 +149,7 @@ namespace Advise.Jobs {
 
                         if(reader.IsEmptyElement)
                         {
+                            reader.Read();
                             finished = true;
                             break;
                         }
@@ -231,7 +232,7 @@ namespace Advise.Jobs {
         public void WriteXml(XmlWriter writer) {
             try
             {
-                for(int i = 0; i < this.key.Length; i++)
+                for(int i = 0; this.key != null && i < this.key.Length; i++)
                 {
                     writer.WriteElementString("key", this.key[i]);
                     if(ItemsElementName[i] == ItemsChoiceType1.real || ItemsElementName[i] == ItemsChoiceType1.integer || ItemsElementName[i] == ItemsChoiceType1.color || ItemsElementName[i] == ItemsChoiceType1.ipaddress || ItemsElementName[i] == ItemsChoiceType1.ipaddressport)
