@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
@@ -22,6 +23,23 @@ namespace Advise.Jobs.Tests
 
         [Fact]
         public void DictionaryOfEveryTypedEntryIsWrittenAndReadBack()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            var commaDecimal = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            commaDecimal.NumberFormat.NumberDecimalSeparator = ",";
+            commaDecimal.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = commaDecimal;
+            try
+            {
+                WriteAndReadEveryTypedEntry();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        static void WriteAndReadEveryTypedEntry()
         {
             var date = new DateTime(2026, 12, 10, 0, 0, 0, DateTimeKind.Local);
             var profile = new XmlDocument().CreateElement("Codec", "urn:profile");
@@ -51,7 +69,9 @@ namespace Advise.Jobs.Tests
                 ("gang", ItemsChoiceType1.ganged, new dictGanged { GangListGUID = "gang-guid", GangListPosition = "2" }),
                 ("mix", ItemsChoiceType1.stereomixmode, dictStereomixmode.swap_left_right),
                 ("system", ItemsChoiceType1.videosystem, VideoEncodingSystem.ntsc),
-                ("any", ItemsChoiceType1.value, "anything"));
+                ("any", ItemsChoiceType1.value, "anything"),
+                ("start", ItemsChoiceType1.timecode, "10:00:00:00"),
+                ("clock", ItemsChoiceType1.time, date.AddHours(10)));
 
             string xml = Xml.Write(written);
             dict read = Xml.Read<dict>(xml);
@@ -59,6 +79,7 @@ namespace Advise.Jobs.Tests
             XElement root = XElement.Parse(xml);
             Assert.Equal(Edl + "dictionary", root.Name);
             Assert.Equal(written.key, root.Elements(Edl + "key").Select(k => k.Value));
+            Assert.Equal("0.5", root.Element(Edl + "real").Value);
             Assert.Equal(written.ItemsElementName.Select(n => n.ToString()), root.Elements().Where(e => e.Name.LocalName != "key").Select(e => e.Name.LocalName));
             Assert.Equal(written.key, read.key);
             Assert.Equal(written.ItemsElementName, read.ItemsElementName);
@@ -92,6 +113,8 @@ namespace Advise.Jobs.Tests
             Assert.Equal(dictStereomixmode.swap_left_right, items[21]);
             Assert.Equal(VideoEncodingSystem.ntsc, items[22]);
             Assert.Equal("anything", items[23]);
+            Assert.Equal("10:00:00:00", items[24]);
+            Assert.Equal(date.AddHours(10), items[25]);
         }
 
         [Fact]
@@ -122,14 +145,14 @@ namespace Advise.Jobs.Tests
         [Fact]
         public void DictionaryRefusesAnEntryItHasNoSerializerFor()
         {
-            dict timecode = Dict(("start", ItemsChoiceType1.timecode, (object)"10:00:00:00"));
-            string time = "<dictionary xmlns='http://www.evs.tv/EVS_EDL'><key>start</key><time>10:00:00</time></dictionary>";
+            dict dateAsText = Dict(("day", ItemsChoiceType1.date, (object)"2026-12-10"));
+            string unknown = "<dictionary xmlns='http://www.evs.tv/EVS_EDL'><key>start</key><colour>red</colour></dictionary>";
 
-            var writeError = Assert.Throws<InvalidOperationException>(() => Xml.Write(timecode));
-            var readError = Assert.Throws<InvalidOperationException>(() => Xml.Read<dict>(time));
+            var writeError = Assert.Throws<InvalidOperationException>(() => Xml.Write(dateAsText));
+            var readError = Assert.Throws<InvalidOperationException>(() => Xml.Read<dict>(unknown));
 
-            Assert.Equal("Serializer named : timecode not handle", writeError.InnerException.Message);
-            Assert.Equal("Serializer named : time not handle", readError.InnerException.Message);
+            Assert.Equal("Serializer named : date not handle", writeError.InnerException.Message);
+            Assert.Equal("Serializer named : colour not handle", readError.InnerException.Message);
         }
 
         [Fact]

@@ -60,6 +60,7 @@ namespace Advise.Jobs {
                     typesMapping.Add(new TypeSerializerMapping() { Name = "profile", Type = typeof(ProfileType), Serializer = new XmlSerializer(typeof(ProfileType), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "region", Type = typeof(dictRegion), Serializer = new XmlSerializer(typeof(dictRegion), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "string", Type = typeof(string), Serializer = new XmlSerializer(typeof(string), NS) } );
+                    typesMapping.Add(new TypeSerializerMapping() { Name = "timecode", Type = typeof(string), Serializer = new XmlSerializer(typeof(string), new XmlRootAttribute("timecode") { Namespace = NS }) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "userfields", Type = typeof(UserFieldsType), Serializer = new XmlSerializer(typeof(UserFieldsType), NS) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "value", Type = typeof(object), Serializer = new XmlSerializer(typeof(object), new XmlRootAttribute("value") { Namespace = NS }) } );
                     typesMapping.Add(new TypeSerializerMapping() { Name = "videosystem", Type = typeof(VideoEncodingSystem), Serializer = new XmlSerializer(typeof(VideoEncodingSystem), NS) } );
@@ -175,14 +176,14 @@ namespace Advise.Jobs {
 
                     string              name = reader.LocalName;
                     object              obj = null;
-                    if((name == "date") || (name == "datetime"))
+                    if((name == "date") || (name == "datetime") || (name == "time"))
                     {
                         string  s = reader.ReadString();
                         obj = DateTime.Parse(s);
                     }
                     else if(name == "real")
                     {
-                        obj = double.Parse(reader.ReadString());
+                        obj = double.Parse(reader.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else if(name == "integer")
                     {
@@ -237,7 +238,7 @@ namespace Advise.Jobs {
                     writer.WriteElementString("key", this.key[i]);
                     if(ItemsElementName[i] == ItemsChoiceType1.real || ItemsElementName[i] == ItemsChoiceType1.integer || ItemsElementName[i] == ItemsChoiceType1.color || ItemsElementName[i] == ItemsChoiceType1.ipaddress || ItemsElementName[i] == ItemsChoiceType1.ipaddressport)
                     {
-                        writer.WriteElementString(ItemsElementName[i].ToString(), Items[i].ToString());
+                        writer.WriteElementString(ItemsElementName[i].ToString(), Convert.ToString(Items[i], System.Globalization.CultureInfo.InvariantCulture));
                     }
                     else if(Items[i] is DateTime)
                     {
