@@ -178,8 +178,7 @@ namespace Advise.Jobs {
                     object              obj = null;
                     if((name == "date") || (name == "datetime") || (name == "time"))
                     {
-                        string  s = reader.ReadString();
-                        obj = DateTime.Parse(s);
+                        obj = DateTime.Parse(reader.ReadString());
                     }
                     else if(name == "real")
                     {
@@ -200,9 +199,7 @@ namespace Advise.Jobs {
                         {
                             throw new Exception("Serializer named : " + name + " not handle");
                         }
-                        string s = reader.ReadOuterXml();
-                        TextReader tr = new StringReader(s);
-                        using(XmlReader xrReader = XmlReader.Create(tr))
+                        using(XmlReader xrReader = XmlReader.Create(new StringReader(reader.ReadOuterXml())))
                         {
                             lock(tsm.Serializer)
                             {

@@ -68,8 +68,7 @@ namespace Advise.Jobs
         {
             GUID = (string)info.GetValue("GUID", typeof(string));
             string anyXml = (string)info.GetValue("Any", typeof(string));
-            TextReader textReader = new StringReader(anyXml);
-            using (XmlReader reader = XmlReader.Create(textReader))
+            using (XmlReader reader = XmlReader.Create(new StringReader(anyXml)))
             {
                 lock (serializer)
                 {
